@@ -7,7 +7,8 @@ using Xunit;
 namespace Program.Tests
 {
     // Each program runs as a child process with piped input: its final Console.ReadKey() throws
-    // there after all its output is written, so only standard output is checked.
+    // there after all its output is written, so only standard output is checked. Its output stays
+    // within the pipe's buffer, so it is read once the program ends.
     public class ProgramTests
     {
         static string Run(string name, string input = "")
@@ -22,8 +23,11 @@ namespace Program.Tests
             process.StandardInput.Write(input);
             process.StandardInput.Close();
             _ = process.StandardError.ReadToEndAsync();
+            bool exited = process.WaitForExit(30000);
+            if (!exited)
+                process.Kill();
             string output = process.StandardOutput.ReadToEnd();
-            process.WaitForExit();
+            Assert.True(exited, name + " did not end");
             return output;
         }
 
@@ -42,6 +46,7 @@ namespace Program.Tests
         [InlineData("CallObjByRef", "", "ob.a before call: 100\nob.a after call to NoChange(): 100\nob.a after call to Change(): 0\n")]
         [InlineData("UseCast", "", "1 / 3: 0\n1 / 3 with fractions: .33\n\n2 / 3: 0\n2 / 3 with fractions: .67\n\n3 / 3: 1\n3 / 3 with fractions: 1\n\n4 / 3: 1\n4 / 3 with fractions: 1.33\n\n")]
         [InlineData("DWDemo", "ab\nq\n", "Press a key followed by ENTER: Press a key followed by ENTER: Press a key followed by ENTER: Press a key followed by ENTER: ")]
+        [InlineData("DWDemo", "ab", "Press a key followed by ENTER: Press a key followed by ENTER: Press a key followed by ENTER: ")]
         [InlineData("SCops", "", "2 is a factor of 10\n")]
         [InlineData("SideEffects", "", "if statement executed: 1\nif statement executed: 1\n")]
         [InlineData("Class", "", "Use Default Construct A()\nIn Class A Default Construct.\nx = 0,y = -1,count = 10\nUse Construct A(int n)\nIn Class A  Construct A(int n).\nx = 0,y = -1,count = 100\nUse Default Construct B()\nIn Class A  Construct A(int n).\nx = 0,y = -1,count = 99\nIn Class B Construct B(int n).\nx = 0,y = -1,count = 99,max = 100,sqrt2 = 1.4142135623730951\nIn Class B Default Construct.\nUse Construct B(int n)\nIn Class A  Construct A(int n).\nx = 0,y = -1,count = 49\nIn Class B Construct B(int n).\nx = 0,y = -1,count = 49,max = 50,sqrt2 = 1.4142135623730951\n")]
@@ -49,6 +54,7 @@ namespace Program.Tests
         [InlineData("LogicalOpTable", "", "P\tQ\tAND\tOR\tXOR\tNOT\nTrue\tTrue\tTrue\tTrue\tFalse\tFalse\nTrue\tFalse\tFalse\tTrue\tTrue\tFalse\nFalse\tTrue\tFalse\tTrue\tTrue\tTrue\nFalse\tFalse\tFalse\tFalse\tFalse\tTrue\n")]
         [InlineData("SwapDemo", "", "x and y before call: 10 20\nx and y after call: 20 10\n")]
         [InlineData("Break2", "abq", "You pressed q!\n")]
+        [InlineData("Break2", "ab", "")]
         public void PrintsItsResult(string name, string input, string expected)
         {
             Assert.Equal(expected, Run(name, input));

@@ -5,17 +5,17 @@ namespace DWDemo
     {
         static void Main(string[] args)
         {
-            char pressedKey;
+            int pressedKey;
 
             do
             {
                 Console.Write("Press a key followed by ENTER: ");
                
                 // Console.Read returns one character per call, so ENTER's newline characters also
-                // pass through as iterations.
-                pressedKey = (char)Console.Read();                
+                // pass through as iterations. It returns -1 at end of input, which also ends the loop.
+                pressedKey = Console.Read();                
             }
-            while (pressedKey != 'q');
+            while (pressedKey != 'q' && pressedKey != -1);
             // Keeps the window open after 'q' until another key is pressed.
             Console.ReadKey();
         }

@@ -8,8 +8,10 @@ namespace Break2
         {
             do
             {
-                // Console.Read returns -1 at end of input, so this loop never ends then.
-                var q = (char)Console.Read();
+                // Console.Read returns -1 at end of input, and then no q can come.
+                var q = Console.Read();
+                if (q == -1)
+                    return;
                 if (q == 'q')
                     break;
             } while (true);

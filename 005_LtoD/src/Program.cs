@@ -8,7 +8,7 @@ namespace LtoD
         {
             long l = 100123285L;
             // Exact conversion, since longs below 2^53 fit double's mantissa.
-            double d = (double) l;
+            double d = l;
             Console.WriteLine("L and D: " + l + " " + d);
             Console.ReadKey();
         }

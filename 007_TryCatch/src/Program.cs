@@ -6,7 +6,7 @@ namespace TryCatch
     {
         private static void Main(string[] args)
         {
-            int[] numArray = new int[5];
+            int[] iArray = new int[5];
             int index;
             try
             {
@@ -14,8 +14,8 @@ namespace TryCatch
                 while (index < 5)
                 {
                     // Math.Pow(0, 0) returns 1, so slot 0 holds 1; slot 4 holds 256.
-                    numArray[index] = (int)Math.Pow((double)index, (double)index);
-                    Console.WriteLine("iArray [{0}] = {1}", index, numArray[index]);
+                    iArray[index] = (int)Math.Pow(index, index);
+                    Console.WriteLine("iArray [{0}] = {1}", index, iArray[index]);
                     index++;
                 }
             }
@@ -26,7 +26,7 @@ namespace TryCatch
                 // Reassigns index, so its value after the try is not used.
                 for (index = 0; index < 5; index++)
                 {
-                    numArray[index] = 0;
+                    iArray[index] = 0;
                 }
             }
             Console.ReadKey();

@@ -6,15 +6,15 @@ namespace PromDemo
     {
         static void Main(string[] args)
         {
-            byte attack = 10;
+            byte b = 10;
             // Byte operands are promoted to int before multiplying.
-            int damage = attack * attack;
+            int i = b * b;
 
-            attack = 10;
+            b = 10;
             // Compound assignment casts back to byte; 100 still fits.
-            attack *= attack;
+            b *= b;
 
-            Console.WriteLine("i and b: " + damage + " " + attack);
+            Console.WriteLine("i and b: " + i + " " + b);
             Console.ReadKey();
         }
     }

@@ -5,12 +5,12 @@ namespace SwapDemo
     {
         static void Main(string[] args)
         {
-            SwapDemo x = new SwapDemo();
-            int p = 10; int q = 20;
-            Console.WriteLine("x and y before call: "+ p + " " + q);
+            SwapDemo ob = new SwapDemo();
+            int x = 10; int y = 20;
+            Console.WriteLine("x and y before call: "+ x + " " + y);
             // The ref arguments let Swap write back, so this prints 20 10 after printing 10 20.
-            x.Swap(ref p,ref q);
-            Console.WriteLine("x and y after call: " + p + " " + q);
+            ob.Swap(ref x,ref y);
+            Console.WriteLine("x and y after call: " + x + " " + y);
             Console.ReadKey();
         }
     }

@@ -9,10 +9,10 @@ namespace SqrRoot {
                 Console.WriteLine("Square root of " + i + " is " + sqrt);
 
                 // Now square again and show rounding error.
-                double sqr = i - sqrt * sqrt;
+                double roundingError = i - sqrt * sqrt;
                 // Zero when squaring the root gives back i exactly; perfect squares like 4 always
                 // do, others may show a tiny nonzero difference.
-                Console.WriteLine("Rounding error is " + sqr);
+                Console.WriteLine("Rounding error is " + roundingError);
                 Console.WriteLine();
             }
             // Keeps the console window open until a key is pressed.

@@ -9,10 +9,10 @@ namespace Break2
             do
             {
                 // Console.Read returns -1 at end of input, and then no q can come.
-                var q = Console.Read();
-                if (q == -1)
+                var key = Console.Read();
+                if (key == -1)
                     return;
-                if (q == 'q')
+                if (key == 'q')
                     break;
             } while (true);
 
